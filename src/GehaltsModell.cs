@@ -216,4 +216,13 @@ namespace Common.Business.Lohn.Data.Contract
             return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
+
+    [ProtoContract(Name = @"Zyklus")]
+    public enum Zyklus
+    {
+        Monatlich = 0,
+        Vierteljaehrlich,
+        Halbjaehrlich,
+        Jaehrlich
+    }
 }

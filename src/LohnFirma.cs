@@ -478,4 +478,30 @@ namespace Common.Business.Lohn.Data.Contract {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3062.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum LohnFirmaWirtschaftsbereich {
+        
+        /// <remarks/>
+        Allgemein,
+        
+        /// <remarks/>
+        Baugewerbe,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3062.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum LohnFirmaLohnprogramm {
+        
+        /// <remarks/>
+        Lohnmanager,
+        
+        /// <remarks/>
+        DATEV,
+    }
 }

@@ -1,0 +1,9 @@
+namespace Common.Business.Lohn.Data.Contract
+{
+    public enum FileProcessStatus
+    {
+        New,
+        Processed,
+        Failed
+    }
+}
