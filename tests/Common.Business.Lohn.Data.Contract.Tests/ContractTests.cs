@@ -47,21 +47,8 @@ namespace Common.Business.Lohn.Data.Contract.Tests
                 "\"M-1\";\"L1\";\"100\";\"2019-05-01\";\"3\";\"3250.50\"\n" +
                 "M-2;L2;210;2019-06-01;1;1.5\n");
 
-            Assert.Equal(2, erfassung.GehaltList.Count);
-            Gehalt quoted = erfassung.GehaltList[0];
-            Assert.Equal("M-1", quoted.NetworkMemberId);
-            Assert.Equal("L1", quoted.LohnartId);
-            Assert.Equal(100, quoted.Lohnart);
-            Assert.Equal(new DateTime(2019, 5, 1), quoted.GueltigAb);
-            Assert.Equal(3, quoted.Einheit);
-            Assert.Equal(3250.50m, quoted.Betrag);
-            Gehalt bare = erfassung.GehaltList[1];
-            Assert.Equal("M-2", bare.NetworkMemberId);
-            Assert.Equal("L2", bare.LohnartId);
-            Assert.Equal(210, bare.Lohnart);
-            Assert.Equal(new DateTime(2019, 6, 1), bare.GueltigAb);
-            Assert.Equal(1, bare.Einheit);
-            Assert.Equal(1.5m, bare.Betrag);
+            Assert.Equal(new[] { ("M-1", "L1", 100, (DateTime?)new DateTime(2019, 5, 1), 3, 3250.50m), ("M-2", "L2", 210, new DateTime(2019, 6, 1), 1, 1.5m) },
+                erfassung.GehaltList.ConvertAll(g => (g.NetworkMemberId, g.LohnartId, g.Lohnart, g.GueltigAb, g.Einheit, g.Betrag)));
         }
 
         [Fact]
