@@ -129,7 +129,7 @@ namespace Common.Business.Lohn.Data.Contract
                             }
                             if (!string.IsNullOrEmpty(value))
                             {
-                                gehalt.GueltigAb = Convert.ToDateTime(value, CultureInfo.InvariantCulture);
+                                gehalt.GueltigAb = value.Length == 6 ? DateTime.ParseExact(value, "yyyyMM", CultureInfo.InvariantCulture) : Convert.ToDateTime(value, CultureInfo.InvariantCulture);
                             }
 
                             value = matches[matchIndex++].Value;
@@ -154,10 +154,14 @@ namespace Common.Business.Lohn.Data.Contract
 
                             result.GehaltList.Add(gehalt);
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
-
+                            throw new FormatException("Zeile kann nicht gelesen werden: " + l, ex);
                         }
+                    }
+                    else
+                    {
+                        throw new FormatException("Zeile hat nicht 6 Felder: " + l);
                     }
 
                     l = stream.ReadLine();

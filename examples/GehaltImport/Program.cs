@@ -7,6 +7,12 @@ namespace GehaltImport
     {
         public static void Main(string[] args)
         {
+            if (args.Length == 0)
+            {
+                Console.WriteLine("Aufruf: GehaltImport <datei.csv>");
+                return;
+            }
+
             GehaltErfassung erfassung = GehaltErfassung.CreateFromCsv(args[0]);
             if (erfassung == null)
             {

@@ -45,7 +45,7 @@ namespace Common.Business.Lohn.Data.Contract.Tests
             GehaltErfassung erfassung = ReadCsv(
                 "Kommentar\n" +
                 "\"M-1\";\"L1\";\"100\";\"2019-05-01\";\"3\";\"3250.50\"\n" +
-                "M-2;L2;210;2019-06-01;1;1.5\n");
+                "M-2;L2;210;201906;1;1.5\n");
 
             Assert.Equal(new[] { ("M-1", "L1", 100, (DateTime?)new DateTime(2019, 5, 1), 3, 3250.50m), ("M-2", "L2", 210, new DateTime(2019, 6, 1), 1, 1.5m) },
                 erfassung.GehaltList.ConvertAll(g => (g.NetworkMemberId, g.LohnartId, g.Lohnart, g.GueltigAb, g.Einheit, g.Betrag)));
@@ -59,18 +59,18 @@ namespace Common.Business.Lohn.Data.Contract.Tests
         }
 
         [Fact]
-        public void CreateFromCsv_SkipsCommentAndBadRowsAndStopsAtEmptyLine()
+        public void CreateFromCsv_SkipsCommentStopsAtEmptyLineAndRefusesBadRows()
         {
             GehaltErfassung erfassung = ReadCsv(
                 "K0;L0;1;2019-01-01;1;1\n" +
                 "A;L1;1;2019-01-01;1;1\n" +
-                "B;L2;1;2019-01-01;1\n" +
-                "C;L3;keine;2019-01-01;1;1\n" +
                 "\"D;E\";L4;1;2019-01-01;1;1\n" +
                 "\n" +
                 "F;L5;1;2019-01-01;1;1\n");
 
             Assert.Equal(new[] { "A", "D;E" }, erfassung.GehaltList.ConvertAll(g => g.NetworkMemberId));
+            Assert.Throws<FormatException>(() => ReadCsv("K\nA;L1;1;2019-01-01;1;1\nB;L2;1;2019-01-01;1\n"));
+            Assert.Throws<FormatException>(() => ReadCsv("K\nC;L3;keine;2019-01-01;1;1\n"));
         }
 
         [Fact]
